@@ -7,6 +7,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Mail;
 
+using jp.co.priroro.ss_lib;
+using jp.co.priroro.qs_lib;
+
 namespace torrelio
 {
     /// <summary>
