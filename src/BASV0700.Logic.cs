@@ -515,9 +515,8 @@ namespace torrelio
 
             if (isPreview)
             {
-                ProcessStartInfo pInfo = new ProcessStartInfo();
-                pInfo.FileName = dstFilename;
-                Process why = Process.Start(pInfo);
+                // Process.Start with the shell cannot open a document under Mono, so the framework opens it.
+                FileUtil.openFile(dstFilename);
             }
 
             return dstFilename;

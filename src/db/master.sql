@@ -15,16 +15,19 @@ insert into m_code (kind, code, name) values
     ('99', 'izer-v0700', '');   -- 起動時に請求額0を含める
 
 -- 請求書の帳票種別 (区分 15): 項目1 = Scripts/Report.xml のスクリプト、項目10 = fax は FAX 送信
-insert into m_code (kind, code, name, koumoku1) values
-    ('15', '1', '請求書', 'seikyusyo');
+insert into m_code (kind, code, name, koumoku1, koumoku10) values
+    ('15', '1', '請求書', 'seikyusyo', null),
+    ('15', '2', '請求書 (FAX)', 'seikyusyo', 'fax');
 
 -- メッセージ
 insert into m_message (id, kind, text) values
+    ('HMSVCOMN_01', 'I', 'FAXの送信を受け付けました。'),
     ('HMSVCOMN_03', 'W', '入力内容に誤りがあります。'),
     ('HMSVCOMN_05', 'I', '該当するデータがありません。'),
     ('HMSVCOMN_07', 'W', '締処理する得意先が選択されていません。'),
     ('HMSVCOMN_11', 'Q', '帳票を出力します。よろしいですか？'),
     ('HMSVCOMN_12', 'I', '処理が完了しました。'),
+    ('HMSVCOMN_30', 'Q', 'FAXを送信します。よろしいですか？'),
     ('HMSVCOMN_98', 'E', '帳票を作成できませんでした。{0}
 {1}'),
     ('HMSVCOMN_99', 'E', '処理中にエラーが発生しました。

@@ -80,3 +80,36 @@ create table w_seikyu (
     tok_cd text not null,
     seikyu_ymd text
 );
+
+-- 請求書の出力対象 (セッションごと)
+create table w_print (
+    s_id text not null,
+    tok_cd text,
+    seikyu_ymd text
+);
+
+-- 保存した請求書 (PDF)
+create table t_seikyu_image (
+    tok_cd text not null,
+    seikyu_ymd text not null,
+    file_name text,
+    file_image blob,
+    primary key (tok_cd, seikyu_ymd)
+);
+
+-- 送信用の添付ファイル (セッションごと)
+create table t_atch (
+    s_id text not null,
+    file_name text,
+    docs blob
+);
+
+-- FAX 送信待ち
+create table t_fax (
+    fax_id integer primary key,
+    tok_cd text,
+    fax_no text,
+    file_name text,
+    docs blob,
+    entry_ymd text
+);

@@ -333,12 +333,13 @@ namespace jp.co.priroro.qs_lib
         }
 
         /// <summary>
-        /// 文書をデスクトップの既定のアプリケーションで開く。
+        /// 文書をデスクトップの既定のアプリケーションで開く (xdg-open)。
+        /// Mono 6.8 の Process.Start はシェル経由で文書を開けない (xdg-open に渡さない) ため、直接呼ぶ。
         /// </summary>
-        internal static void openFile(string path)
+        public static void openFile(string path)
         {
-            ProcessStartInfo info = new ProcessStartInfo();
-            info.FileName = path;
+            ProcessStartInfo info = new ProcessStartInfo("xdg-open", "\"" + path + "\"");
+            info.UseShellExecute = false;
             Process.Start(info);
         }
     }
