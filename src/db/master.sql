@@ -19,6 +19,17 @@ insert into m_code (kind, code, name, koumoku1, koumoku10) values
     ('15', '1', '請求書', 'seikyusyo', null),
     ('15', '2', '請求書 (FAX)', 'seikyusyo', 'fax');
 
+-- 管理帳票 (区分 BA): 項目1 = Scripts/Report.xml のスクリプト
+insert into m_code (kind, code, name, koumoku1) values
+    ('BA', '1', '請求一覧', 'kanriSeikyu');
+
+-- メール (区分 90): smtp = サーバ (項目1 ポート)、eml.seikyu = 送信者名 (項目1 送信元, 項目2 件名, 項目3 本文)、
+-- eml.debug = 1 で全て項目1 のアドレスへ送る
+insert into m_code (kind, code, name, koumoku1, koumoku2, koumoku3) values
+    ('90', 'smtp', '127.0.0.1', '25', null, null),
+    ('90', 'eml.seikyu', '請求担当', 'seikyu@localhost', '請求書のご送付', '添付の請求書をご確認ください。'),
+    ('90', 'eml.debug', '', '', null, null);
+
 -- メッセージ
 insert into m_message (id, kind, text) values
     ('HMSVCOMN_01', 'I', 'FAXの送信を受け付けました。'),

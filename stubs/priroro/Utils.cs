@@ -370,16 +370,16 @@ namespace jp.co.priroro.qs_lib
     public static class MailUtil
     {
         /// <summary>
-        /// 添付ファイル付きのメールを送る。
+        /// 添付ファイル付きのメールを送る。本文は宛先への前文 (toBody) の次に body。
         /// </summary>
-        public static void send(string host, int port, string fromAddress, string toAddress, string fromName, string toName,
+        public static void send(string host, int port, string fromAddress, string toAddress, string fromName, string toBody,
                 string subject, string body, ArrayList attachedFiles, bool isHtml, bool enableSsl)
         {
-            using (MailMessage message = new MailMessage(new MailAddress(fromAddress, fromName), new MailAddress(toAddress, toName)))
+            using (MailMessage message = new MailMessage(new MailAddress(fromAddress, fromName), new MailAddress(toAddress)))
             using (SmtpClient client = new SmtpClient(host, port))
             {
                 message.Subject = subject;
-                message.Body = body;
+                message.Body = toBody + Environment.NewLine + body;
                 message.IsBodyHtml = isHtml;
                 foreach (string file in attachedFiles ?? new ArrayList())
                 {
