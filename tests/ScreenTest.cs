@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -159,6 +160,33 @@ namespace torrelio.Tests
             box.Focus();
             box.Text = value;
             form.SelectNextControl(box, true, true, true, true);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 次に開くモーダル画面 T を、開いた時に action で操作する。
+        /// </summary>
+        protected static void whenOpened<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (form == null) return;
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// グリッドの行をダブルクリックする。
+        /// </summary>
+        protected static void doubleClick(BaseGrid grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
             Application.DoEvents();
         }
 

@@ -52,12 +52,15 @@ insert into m_message (id, kind, text) values
 -- 見出しと列幅
 insert into m_title (id, title, width) values
     ('BASV0700', '請求ポータル', null),
+    ('BASV8020', '得意先検索', null),
+    ('BASV1020', '得意先情報', null),
     ('tokui', '得意先', null),
     ('checkbox', '選択', 40),
     ('seikyu_ymd', '締日付', 90),
     ('shime_dd', '締日', 20),
     ('tok_cd', '得意先', 80),
     ('tok_nm', '得意先名', 460),
+    ('tok_kana', '得意先カナ', 160),
     ('tori_cond', '取引条件', 100),
     ('seikyu_no', '請求No', 60),
     ('nyukin_yotei_ymd', '入金予定日', 90),

@@ -460,7 +460,7 @@ namespace jp.co.priroro.ss_lib
             BaseGrid grid = (BaseGrid)thisForm.getControl(gridId);
             if (grid.RowCount > 0 && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != 0))
             {
-                grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index];
+                grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
             }
         }
         #endregion
