@@ -64,7 +64,8 @@ namespace jp.co.priroro.ss_lib
             }
             foreach (XElement grid in screen.Elements("grid"))
             {
-                buildColumns((BaseGrid)thisForm.getControl((string)grid.Attribute("id")));
+                string gridId = (string)grid.Attribute("id");
+                buildColumns((BaseGrid)thisForm.getControl(gridId), select(gridId, null, null).Columns);
             }
             foreach (DictionaryEntry entry in thisForm.initValues ?? new Hashtable())
             {
@@ -387,16 +388,16 @@ namespace jp.co.priroro.ss_lib
 
         #region [グリッド]
         /// <summary>
-        /// 検索スクリプトの結果列から列を作る。読み取り専用でないグリッドは先頭にチェックボックス列を持つ。
+        /// 検索スクリプトの結果列 (columns) から列を作る。読み取り専用でないグリッドは先頭にチェックボックス列を持つ。
         /// 見出しと幅はタイトルマスタから。
         /// </summary>
-        private void buildColumns(BaseGrid grid)
+        private void buildColumns(BaseGrid grid, DataColumnCollection columns)
         {
             if (!grid.ReadOnly && grid.CheckboxId != "")
             {
                 grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = grid.CheckboxId });
             }
-            foreach (DataColumn column in select(grid.Name, null, null).Columns)
+            foreach (DataColumn column in columns)
             {
                 grid.Columns[grid.Columns.Add(column.ColumnName, column.ColumnName)].ReadOnly = true;
             }
@@ -404,7 +405,10 @@ namespace jp.co.priroro.ss_lib
             {
                 DataRow title = SystemUtil.findTitle(column.Name);
                 column.HeaderText = title != null ? DbUtil.getDbString(title["title"]) : column.Name;
-                column.Width = title != null && !(title["width"] is DBNull) ? Convert.ToInt32(title["width"]) : column.Width;
+                if (title != null && !(title["width"] is DBNull))
+                {
+                    column.Width = Convert.ToInt32(title["width"]);
+                }
             }
         }
 
@@ -420,7 +424,7 @@ namespace jp.co.priroro.ss_lib
             DataTable table = select(gridId, null, null);
             if (grid.Columns.Count == 0)
             {
-                buildColumns(grid);
+                buildColumns(grid, table.Columns);
             }
             if (isClear)
             {

@@ -221,9 +221,10 @@ namespace jp.co.priroro.qs_lib
         /// </summary>
         public static void setFormTitle(Form form)
         {
-            if (findTitle(form.Name) != null)
+            DataRow row = findTitle(form.Name);
+            if (row != null)
             {
-                form.Text = getTitle(form.Name);
+                form.Text = DbUtil.getDbString(row["title"]);
             }
         }
 
