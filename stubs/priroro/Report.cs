@@ -51,7 +51,12 @@ namespace jp.co.priroro.qs_lib
                     path = Path.Combine(Path.GetTempPath(), template["name"] + "_" + randStr + ".xlsx");
                 }
                 string sql = DbUtil.script(DbUtil.loadScreen("Report"), (string)template["koumoku1"]);
-                ExportUtil.writeExcel(path, (string)template["name"], DbUtil.select(sql, name => mapParam[name]));
+                DataTable table = DbUtil.select(sql, name => mapParam[name]);
+                foreach (DataColumn column in table.Columns)
+                {
+                    column.Caption = SystemUtil.getTitle(column.ColumnName);
+                }
+                ExportUtil.writeExcel(path, (string)template["name"], table);
             }
             catch (Exception ex)
             {
@@ -72,7 +77,7 @@ namespace jp.co.priroro.qs_lib
     public static class ExportUtil
     {
         /// <summary>
-        /// 一覧の表示列 (見出し) と行を一時フォルダの .xlsx に書いて開く。
+        /// 一覧の表示列 (画面の見出し) と行を一時フォルダの .xlsx に書いて開く。
         /// </summary>
         public static void outputExcel(BaseGrid grid)
         {
@@ -81,7 +86,7 @@ namespace jp.co.priroro.qs_lib
                     .Where(c => c.Visible && c.Name != grid.CheckboxId).OrderBy(c => c.DisplayIndex).ToList();
             foreach (DataGridViewColumn column in columns)
             {
-                table.Columns.Add(column.Name, typeof(object));
+                table.Columns.Add(column.Name, typeof(object)).Caption = column.HeaderText;
             }
             foreach (DataGridViewRow row in grid.Rows)
             {
@@ -94,7 +99,7 @@ namespace jp.co.priroro.qs_lib
         }
 
         /// <summary>
-        /// 表を見出し行付きで書く。見出しはタイトルマスタの列名の名称。
+        /// 表を見出し行 (列の Caption) 付きで書く。
         /// </summary>
         internal static void writeExcel(string path, string sheetName, DataTable table)
         {
@@ -103,7 +108,7 @@ namespace jp.co.priroro.qs_lib
                 IXLWorksheet sheet = book.Worksheets.Add(sheetName);
                 for (int c = 0; c < table.Columns.Count; c++)
                 {
-                    sheet.Cell(1, c + 1).Value = SystemUtil.getTitle(table.Columns[c].ColumnName);
+                    sheet.Cell(1, c + 1).Value = table.Columns[c].Caption;
                     for (int r = 0; r < table.Rows.Count; r++)
                     {
                         object value = table.Rows[r][c];
