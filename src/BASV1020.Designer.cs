@@ -263,6 +263,7 @@ namespace torrelio
             this.Controls.Add(this.lbl_email);
             this.Controls.Add(this.email);
             this.Controls.Add(this.btnF12);
+            this.KeyPreview = true;
             this.Name = "BASV1020";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "得意先情報";

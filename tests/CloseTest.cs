@@ -50,6 +50,19 @@ namespace torrelio.Tests
         }
 
         [Fact]
+        public void functionKeysPressTheirButtons()
+        {
+            BASV0700 form = open<BASV0700>();
+            type(form, "taisyo_ym", "202403");
+            type(form, "shime_dd", "99");
+            key(form, Keys.Shift | Keys.F2);   // exp-v0700 が無い時は btnSF02 が隠れていて何もしない
+            key(form, Keys.F7);
+            key(form, Keys.F1);
+            Assert.Equal(new[] { "HMSVCOMN_05", "BASV0710_01", "HMSVCOMN_12" }, messages);
+            Assert.Equal(new[] { "C001", "C002" }, query("select tok_cd from t_seikyu order by tok_cd"));
+        }
+
+        [Fact]
         public void f1WithATypedCustomerBillsOnlyThatOneWhenItTradesOnCredit()
         {
             BASV0700 form = open<BASV0700>();

@@ -152,6 +152,26 @@ namespace torrelio.Tests
         }
 
         /// <summary>
+        /// キーを押す。修飾キーの無いキーは利用者と同じくフォーカスのあるコントロールに WM_KEYDOWN で届ける
+        /// (KeyPreview の画面ではフォームが先に受ける)。Shift 等はキーボードの状態から読まれるので、付いた時はフォームの OnKeyDown に渡す。
+        /// </summary>
+        protected static void key(Form form, Keys keys)
+        {
+            if ((keys & Keys.Modifiers) == Keys.None)
+            {
+                Control focused = form.ActiveControl ?? form;
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(focused, new object[] { Message.Create(focused.Handle, 0x0100, (IntPtr)keys, IntPtr.Zero) });
+            }
+            else
+            {
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { new KeyEventArgs(keys) });
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// 項目に入力して次の項目へ移る (フォーカスが離れて値が確定する)。
         /// </summary>
         protected static void type(Form form, string field, string value)

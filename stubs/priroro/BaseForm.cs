@@ -83,6 +83,24 @@ namespace jp.co.priroro.ss_lib
             MessageUtil.showMessage("HMSVCOMN_99", new string[] { ex.Message });
         }
 
+        /// <summary>
+        /// ファンクションキー: F1～F12 は btnF01～btnF12、Shift+F1～F12 は btnSF01～btnSF12 を押す
+        /// (そのボタンがあって表示・使用可の時だけ。KeyPreview の画面では子コントロールより先に来る)。
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12 && (e.Modifiers == Keys.None || e.Modifiers == Keys.Shift))
+            {
+                Button button = getControl((e.Shift ? "btnSF" : "btnF") + (e.KeyCode - Keys.F1 + 1).ToString("00")) as Button;
+                if (button != null && button.Visible && button.Enabled)
+                {
+                    e.Handled = true;
+                    button.PerformClick();
+                }
+            }
+            base.OnKeyDown(e);
+        }
+
         internal void raiseItemSearch(ItemSearchEventArgs e)
         {
             ItemSearch?.Invoke(this, e);
