@@ -174,6 +174,8 @@ namespace torrelio
                 return;
             }
 
+            // 再検索後は同じ締日でもGrid2を読み込み直す
+            nowSeikyuYmd = "";
             searchGrid("grdList", true, false);
 
             if (saveForm.grdList.RowCount > 0)
@@ -182,6 +184,7 @@ namespace torrelio
                 setListFieldFocus("grdList", 0, "seikyu_ymd");
                 load_Grid2(0);
             } else {
+                changeSeikyuYmd();
                 MessageUtil.showMessage("HMSVCOMN_05");
             }
         }
@@ -236,8 +239,8 @@ namespace torrelio
             }
 
             // Reselecting the same cut-off date returns here, so grdList2 is not searched again. A
-            // row with an empty seikyu_ymd matches the initial empty value and also skips the
-            // reload.
+            // row with an empty seikyu_ymd matches the empty value that doSearch starts from and also
+            // skips the reload.
             if (seikyu_ymd.Equals(nowSeikyuYmd))
             {
                 return;
@@ -497,13 +500,14 @@ namespace torrelio
             procArgs += " \"" + srcFilename + "\"";
             procArgs += " \"" + dstFilename + "\"";
             // BASB0020.exe is given the mode and the quoted source and destination paths; quoting
-            // keeps paths with spaces intact. A non-zero exit code only shows a message, and the
-            // steps below still run.
+            // keeps paths with spaces intact. A non-zero exit code shows a message and returns an
+            // empty path, so nothing is stored, previewed or faxed.
             int ret = FileUtil.execProcess("BASB0020.exe", procArgs);
             bool status = ret == 0;
             if (!status)
             {
                 MessageUtil.showMessage("HMSVCOMN_99", new string[] { procArgs });
+                return "";
             }
 
             // This reads the field, not printSeikyusyo's local copy, so a fax run outside confirm

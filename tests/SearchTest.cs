@@ -39,6 +39,7 @@ namespace torrelio.Tests
             sql("delete from t_seikyu");
             press(form, "btnF04");
             Assert.Empty(column(form, "grdList", "seikyu_ymd"));
+            Assert.Equal(new[] { "", "" }, column(form, "grdList2", "seikyu_ymd"));   // 取り消された請求は残らない
             Assert.Equal(new[] { "HMSVCOMN_05" }, messages);
         }
 
